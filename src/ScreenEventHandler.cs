@@ -4,15 +4,9 @@ using System.Collections.Generic;
 using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.DataBroker;
-using Ramco.VW.RT.Web.FMMService;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Rendering;
-using Ramco.VW.RT.DataDictionary;
 using System.Web;
-using Ramco.VW.RT.Web.gui.aspx.provider;
-using Ramco.VW.RT.Web.utility;
 
 namespace IlboCallouts
 {
