@@ -1,15 +1,11 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading.Tasks;
 using System.Web;
-using System.Web.SessionState;
 using System.Xml;
+using IlboCallouts.Example;
 using Plf.Ramco.WebCallout.Interface;
-using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
 
@@ -36,26 +32,6 @@ namespace IlboCallouts.Tests
             return doc.DocumentElement;
         }
 
-        static object Argument(Type type, object callout)
-        {
-            Type t = type.IsByRef ? type.GetElementType() : type;
-            if (t == typeof(string)) return "value";
-            if (t == typeof(long)) return 3L;
-            if (t == typeof(bool)) return false;
-            if (t == typeof(object)) return new object();
-            if (t == typeof(Hashtable)) return new Hashtable { { "sControlID", "btnSave" } };
-            if (t == typeof(Dictionary<string, object>)) return new Dictionary<string, object> { { "sControlID", "btnSave" } };
-            if (t == typeof(XmlNode)) return Node();
-            if (t == typeof(Exception)) return new Exception("failed");
-            if (t == typeof(IContext)) return callout;
-            if (t == typeof(ISessionManager)) return new SessionManager();
-            if (t == typeof(IMessage)) return new MessageList();
-            if (t == typeof(AsyncCallback)) return new AsyncCallback(ar => { });
-            if (t == typeof(VWRequestState)) return new VWRequestState();
-            if (t == typeof(IAsyncResult)) return Task.CompletedTask;
-            return null;
-        }
-
         // Calls each hook of the callout interface whose name passes the filter, checks that every
         // ref argument comes back as it went in, and hands back each hook with its result.
         static IEnumerable<Tuple<MethodInfo, object, object[]>> CallHooks(object callout, Func<string, bool> filter)
@@ -65,7 +41,7 @@ namespace IlboCallouts.Tests
             foreach (MethodInfo hook in hooks)
             {
                 ParameterInfo[] parameters = hook.GetParameters();
-                object[] args = parameters.Select(p => p.IsOut ? null : Argument(p.ParameterType, callout)).ToArray();
+                object[] args = parameters.Select(p => Program.Argument(p, callout, "btnSave", "click")).ToArray();
                 object[] sent = (object[])args.Clone();
                 object result = hook.Invoke(callout, args);
                 for (int i = 0; i < args.Length; i++)
@@ -134,19 +110,11 @@ namespace IlboCallouts.Tests
             callout.GetType().GetMethod("FillMessageObject").Invoke(callout, new object[] { "ep_ui_prf : PreProcess1()", "ILBO0011", "failed" });
         }
 
-        static HttpContext ContextWithSession()
-        {
-            HttpContext context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
-            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("id", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            return context;
-        }
-
         [Theory, MemberData(nameof(Classes))]
         public void FailureIsRecordedInTheSessionMessageList(string name)
         {
             SessionManager manager = new SessionManager();
-            HttpContext.Current = ContextWithSession();
+            HttpContext.Current = Program.ContextWithSession();
             HttpContext.Current.Session["SessionManager"] = manager;
             try
             {
@@ -164,7 +132,7 @@ namespace IlboCallouts.Tests
         public void FailureWithoutSessionManagerOrContextRecordsNothingAndThrowsNothing(string name)
         {
             object callout = Create(name);
-            HttpContext.Current = ContextWithSession();
+            HttpContext.Current = Program.ContextWithSession();
             try
             {
                 FillMessageObject(callout);
