@@ -27,7 +27,7 @@ namespace IlboCallouts.Example
                 Console.Error.WriteLine("usage: mono Example.exe <class name> <control id> <event name>");
                 return 2;
             }
-            object callout = Activator.CreateInstance("IlboCallouts", "IlboCallouts." + args[0]).Unwrap();
+            object callout = Create(args[0]);
             SessionManager manager = new SessionManager();
             HttpContext.Current = ContextWithSession();
             HttpContext.Current.Session["SessionManager"] = manager;
@@ -48,6 +48,14 @@ namespace IlboCallouts.Example
             foreach (string[] entry in manager.Messages.Entries)
                 Console.WriteLine("message: " + string.Join(", ", entry.Select(Show)));
             return 0;
+        }
+
+        /// <summary>
+        /// Creates the callout class IlboCallouts.&lt;name&gt; by its name, as the runtime loads one.
+        /// </summary>
+        public static object Create(string name)
+        {
+            return Activator.CreateInstance("IlboCallouts", "IlboCallouts." + name).Unwrap();
         }
 
         static string Show(object value)

@@ -19,12 +19,6 @@ namespace IlboCallouts.Tests
                 yield return new object[] { name };
         }
 
-        // Created by class name, as the runtime loads a callout class.
-        static object Create(string name)
-        {
-            return Activator.CreateInstance(typeof(IlboEventHandler).Assembly.GetType("IlboCallouts." + name, true));
-        }
-
         static XmlNode Node()
         {
             XmlDocument doc = new XmlDocument();
@@ -54,7 +48,7 @@ namespace IlboCallouts.Tests
         [Theory, MemberData(nameof(Classes))]
         public void ScreenCallsGiveTheNeutralAnswers(string name)
         {
-            IILBO ilbo = (IILBO)Create(name);
+            IILBO ilbo = (IILBO)Program.Create(name);
             XmlNode node = Node();
             string xml = node.OuterXml;
             Assert.Null(ilbo.GetControl("btnSave"));
@@ -79,7 +73,7 @@ namespace IlboCallouts.Tests
         [Theory, MemberData(nameof(Classes))]
         public void ContextCallsTakeAnyValueAndGiveTrue(string name)
         {
-            IContext context = (IContext)Create(name);
+            IContext context = (IContext)Program.Create(name);
             context.SetContextValue("ctx", 42);
             context.SetContextValue("ctx", null);
             Assert.Equal(true, context.GetContextValue("ctx"));
@@ -88,7 +82,7 @@ namespace IlboCallouts.Tests
         [Theory, MemberData(nameof(Classes))]
         public void StageHooksGiveTheNeutralAnswersAndKeepTheirArguments(string name)
         {
-            foreach (var call in CallHooks(Create(name), n => !n.StartsWith("Begin") && !n.StartsWith("End")))
+            foreach (var call in CallHooks(Program.Create(name), n => !n.StartsWith("Begin") && !n.StartsWith("End")))
             {
                 Type type = call.Item1.ReturnType;
                 object expected = type == typeof(bool) ? true : type == typeof(string) ? "" : type == typeof(long) ? (object)1L : null;
@@ -101,7 +95,7 @@ namespace IlboCallouts.Tests
         [Theory, MemberData(nameof(Classes))]
         public void AsynchronousHooksGiveTrue(string name)
         {
-            foreach (var call in CallHooks(Create(name), n => n.StartsWith("Begin") || n.StartsWith("End")))
+            foreach (var call in CallHooks(Program.Create(name), n => n.StartsWith("Begin") || n.StartsWith("End")))
                 Assert.True(Equals(true, call.Item2), call.Item1.ToString());
         }
 
@@ -118,7 +112,7 @@ namespace IlboCallouts.Tests
             HttpContext.Current.Session["SessionManager"] = manager;
             try
             {
-                FillMessageObject(Create(name));
+                FillMessageObject(Program.Create(name));
             }
             finally
             {
@@ -131,7 +125,7 @@ namespace IlboCallouts.Tests
         [Theory, MemberData(nameof(Classes))]
         public void FailureWithoutSessionManagerOrContextRecordsNothingAndThrowsNothing(string name)
         {
-            object callout = Create(name);
+            object callout = Program.Create(name);
             HttpContext.Current = Program.ContextWithSession();
             try
             {
