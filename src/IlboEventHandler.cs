@@ -237,10 +237,9 @@ namespace IlboCallouts
         {
             try
             {
-                // This overload returns the boxed value true for any context name.
-                // GetContextValue_Start, _End and _ErrHdlr return null instead, so the two paths
-                // give callers different values.
-                return true;
+                // No context value is held, so this returns null, as GetContextValue_Start, _End
+                // and _ErrHdlr do.
+                return null;
             }
             catch (Exception ex)
             {

@@ -236,13 +236,11 @@ using Plf.Ramco.WebCallout.Interface;
         
         #region GetContextValue
         /// <summary>
-        /// This returns the boxed value true for every context name, while the GetContextValue
-        /// stage hooks below return null. Callers of the two paths therefore receive different
-        /// defaults.
+        /// This returns null for every context name, as the GetContextValue stage hooks below do.
         /// </summary>
         public object GetContextValue(string sContextName) {
             try {
-                return (true);
+                return (null);
             }
             catch(Exception e) {
                 this.FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);

@@ -383,9 +383,8 @@ namespace IlboCallouts
         {
             try
             {
-                // This returns the boxed value true for any sContextName. Callers expecting a
-                // specific object type would have to handle a bool.
-                return true;
+                // No context value is held, so this returns null for any sContextName.
+                return null;
             }
             catch (Exception ex)
             {

@@ -350,9 +350,8 @@ namespace IlboCallouts
         {
             try
             {
-                // Returns a boxed true for every context name, not null. Callers that test the
-                // result for null will therefore always see a value.
-                return true;
+                // No context value is held, so this returns null for every context name.
+                return null;
             }
             catch (Exception ex)
             {

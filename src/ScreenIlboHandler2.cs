@@ -289,7 +289,7 @@ namespace IlboCallouts
       try
       {
         
-        return true;
+        return null;
       }
       catch (Exception ex)
       {

@@ -71,12 +71,12 @@ namespace IlboCallouts.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void ContextCallsTakeAnyValueAndGiveTrue(string name)
+        public void ContextCallsTakeAnyValueAndGiveNoValue(string name)
         {
             IContext context = (IContext)Program.Create(name);
             context.SetContextValue("ctx", 42);
             context.SetContextValue("ctx", null);
-            Assert.Equal(true, context.GetContextValue("ctx"));
+            Assert.Null(context.GetContextValue("ctx"));
         }
 
         [Theory, MemberData(nameof(Classes))]
