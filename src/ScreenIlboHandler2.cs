@@ -28,10 +28,9 @@ namespace IlboCallouts
         #region Create the controls
 
         
-        IControl ISMControl = null;
         #endregion
 
-        return ISMControl;
+        return null;
       }
       catch (Exception ex)
       {
@@ -102,10 +101,8 @@ namespace IlboCallouts
       try
       {
         
-        IGlobalVariable IISMGV = null;
-
         // Returns null for every variable name.
-        return IISMGV;
+        return null;
       }
       catch (Exception ex)
       {
@@ -723,8 +720,7 @@ namespace IlboCallouts
       try
       {
         
-        IControl ISMControl = null;
-        return ISMControl;
+        return null;
       }
       catch (Exception ex)
       {
@@ -738,8 +734,7 @@ namespace IlboCallouts
       try
       {
         
-        IControl ISMControl = null;
-        return ISMControl;
+        return null;
       }
       catch (Exception ex)
       {
@@ -753,8 +748,7 @@ namespace IlboCallouts
       try
       {
         
-        IControl ISMControl = null;
-        return ISMControl;
+        return null;
       }
       catch (Exception ex)
       {
@@ -768,8 +762,7 @@ namespace IlboCallouts
       try
       {
         
-        IControl ISMControl = null;
-        return ISMControl;
+        return null;
       }
       catch (Exception ex)
       {
@@ -786,8 +779,7 @@ namespace IlboCallouts
     {
       try
       {
-        IControl ISMControl = null;
-        return ISMControl;
+        return null;
       }
       catch (Exception ex)
       {
@@ -800,8 +792,7 @@ namespace IlboCallouts
     {
       try
       {
-        IControl ISMControl = null;
-        return ISMControl;
+        return null;
       }
       catch (Exception ex)
       {
@@ -1094,9 +1085,7 @@ namespace IlboCallouts
       try
       {
         
-        IGlobalVariable IISMGV = null;
-
-        return IISMGV;
+        return null;
       }
       catch (Exception ex)
       {
@@ -1110,9 +1099,7 @@ namespace IlboCallouts
       try
       {
         
-        IGlobalVariable IISMGV = null;
-
-        return IISMGV;
+        return null;
       }
       catch (Exception ex)
       {
