@@ -124,8 +124,7 @@ namespace IlboCallouts
             {
                 // nodeScreenInfo.OuterXml is read inside the catch, so the logged text includes
                 // the whole screen XML node. That can be long.
-                string[] sParams = { "ep_ui_prf : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0010", ex.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -172,10 +171,7 @@ namespace IlboCallouts
             }
             catch (Exception ex)
             {
-                // The array parts are joined with String.Concat, so each quote and separator must
-                // sit in its own element, in the same order as the argument names.
-                string[] sParams = { "ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"" , sEventName , "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0009", ex.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -198,8 +194,7 @@ namespace IlboCallouts
             }
             catch (Exception ex)
             {
-                string[] sParams = { "ep_ui_prf : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0006", ex.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -307,8 +302,7 @@ namespace IlboCallouts
             }
             catch (Exception ex)
             {
-                string[] sParams = { "ep_ui_prf : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0016", ex.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -325,8 +319,7 @@ namespace IlboCallouts
             }
             catch (Exception ex)
             {
-                string[] sParams = { "ep_ui_prf : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(String.Concat(sParams), "ILBO0017", ex.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1463,10 +1456,7 @@ namespace IlboCallouts
                 return true;
             }
             catch (Exception ex) {
-                // The control id and the rest of the text are joined with + inside the second
-                // element, so this array holds only two parts before String.Concat.
-                string[] sParams = { "lvdeflvtymmleavetc : PerformTask(sControlID = \"", sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0009", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 // False makes the framework break the script. The error text is already in the
                 // session messages.
                 return false;
@@ -1491,8 +1481,7 @@ namespace IlboCallouts
                 return true;
             }
             catch (Exception ex) {
-                string[] sParams = { "lvdeflvtymmleavetc : PerformTask(sControlID = \"", sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0009", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1521,8 +1510,7 @@ namespace IlboCallouts
                 return true;
             }
             catch (Exception ex) {
-                string[] sParams = { "lvdeflvtymmleavetc : PerformTask(sControlID = \"", sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0009", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1549,8 +1537,7 @@ namespace IlboCallouts
                 return true;
             }
             catch (Exception ex) {
-                string[] sParams = { "lvdeflvtymmleavetc : PerformTask(sControlID = \"", sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0009", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1566,8 +1553,7 @@ namespace IlboCallouts
                 return true;
             }
             catch (Exception ex) {
-                string[] sParams = { "lvdeflvtymmleavetc : PerformTask(sControlID = \"", sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0009", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1581,8 +1567,7 @@ namespace IlboCallouts
                 return true;
             }
             catch (Exception ex) {
-                string[] sParams = { "lvdeflvtymmleavetc : PerformTask(sControlID = \"", sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0009", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1598,8 +1583,7 @@ namespace IlboCallouts
                 return true;
             }
             catch (Exception ex) {
-                string[] sParams = { "lvdeflvtymmleavetc : PerformTask(sControlID = \"", sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0009", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1613,8 +1597,7 @@ namespace IlboCallouts
                 return true;
             }
             catch (Exception ex) {
-                string[] sParams = { "lvdeflvtymmleavetc : PerformTask(sControlID = \"", sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0009", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1645,8 +1628,7 @@ namespace IlboCallouts
             catch (Exception ex)
             {
                 
-                string[] sParams = { "lvdeflvtymmleavetc : PerformTask(sControlID = \"", sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0009", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1673,8 +1655,7 @@ namespace IlboCallouts
                 return true;
             }
             catch (Exception ex) {
-                string[] sParams = { "lvdeflvtymmleavetc : PerformTask(sControlID = \"", sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0009", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1700,8 +1681,7 @@ namespace IlboCallouts
                 return true;
             }
             catch (Exception ex1) {
-                string[] sParams = { "lvdeflvtymmleavetc : PerformTask(sControlID = \"", sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0009", ex1.Message);
+                FillMessageObject("lvdeflvtymmleavetc : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
                 return false;
             }
         }
@@ -1725,8 +1705,7 @@ namespace IlboCallouts
                 return true;
             }
             catch (Exception ex1) {
-                string[] sParams = { "lvdeflvtymmleavetc : PerformTask(sControlID = \"", sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0009", ex1.Message);
+                FillMessageObject("lvdeflvtymmleavetc : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
                 return false;
             }
         }
@@ -1744,8 +1723,7 @@ namespace IlboCallouts
             {
                 // The same logging layout as the desktop UpdateScreenData, here with the cycle
                 // prefix.
-                string[] sParams = { "lvdeflvtymmleavetc : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0010", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1758,8 +1736,7 @@ namespace IlboCallouts
             }
             catch (Exception ex)
             {
-                string[] sParams = { "lvdeflvtymmleavetc : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0010", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1774,8 +1751,7 @@ namespace IlboCallouts
             }
             catch (Exception ex)
             {
-                string[] sParams = { "lvdeflvtymmleavetc : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0010", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1788,8 +1764,7 @@ namespace IlboCallouts
             }
             catch (Exception ex)
             {
-                string[] sParams = { "lvdeflvtymmleavetc : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0010", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1802,8 +1777,7 @@ namespace IlboCallouts
             }
             catch (Exception ex)
             {
-                string[] sParams = { "lvdeflvtymmleavetc : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0010", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1816,8 +1790,7 @@ namespace IlboCallouts
             }
             catch (Exception ex)
             {
-                string[] sParams = { "lvdeflvtymmleavetc : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0010", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1832,8 +1805,7 @@ namespace IlboCallouts
             }
             catch (Exception ex1)
             {
-                string[] sParams = { "lvdeflvtymmleavetc : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0010", ex1.Message);
+                FillMessageObject("lvdeflvtymmleavetc : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1847,8 +1819,7 @@ namespace IlboCallouts
             }
             catch (Exception ex1)
             {
-                string[] sParams = { "lvdeflvtymmleavetc : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0010", ex1.Message);
+                FillMessageObject("lvdeflvtymmleavetc : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -2488,8 +2459,7 @@ namespace IlboCallouts
             }
             catch (Exception ex)
             {
-                string[] sParams = { "lvdeflvtymmleavetc : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0016", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2508,8 +2478,7 @@ namespace IlboCallouts
             }
             catch (Exception ex)
             {
-                string[] sParams = { "lvdeflvtymmleavetc : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0016", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2528,8 +2497,7 @@ namespace IlboCallouts
             }
             catch (Exception ex)
             {
-                string[] sParams = { "lvdeflvtymmleavetc : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0016", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2548,8 +2516,7 @@ namespace IlboCallouts
             }
             catch (Exception ex)
             {
-                string[] sParams = { "lvdeflvtymmleavetc : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0016", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2569,8 +2536,7 @@ namespace IlboCallouts
             }
             catch (Exception ex1)
             {
-                string[] sParams = { "lvdeflvtymmleavetc : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0016", ex1.Message);
+                FillMessageObject("lvdeflvtymmleavetc : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -2590,8 +2556,7 @@ namespace IlboCallouts
             }
             catch (Exception ex1)
             {
-                string[] sParams = { "lvdeflvtymmleavetc : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sParams), "ILBO0016", ex1.Message);
+                FillMessageObject("lvdeflvtymmleavetc : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -2613,8 +2578,7 @@ namespace IlboCallouts
             }
             catch (Exception ex)
             {
-                string[] sParams = { "lvdeflvtymmleavetc : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(String.Concat(sParams), "ILBO0017", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2632,8 +2596,7 @@ namespace IlboCallouts
             }
             catch (Exception ex)
             {
-                string[] sParams = { "lvdeflvtymmleavetc : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(String.Concat(sParams), "ILBO0017", ex.Message);
+                FillMessageObject("lvdeflvtymmleavetc : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2651,8 +2614,7 @@ namespace IlboCallouts
             }
             catch (Exception ex1)
             {
-                string[] sParams = { "lvdeflvtymmleavetc : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(String.Concat(sParams), "ILBO0017", ex1.Message);
+                FillMessageObject("lvdeflvtymmleavetc : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -2789,7 +2751,7 @@ namespace IlboCallouts
                 ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
                 // The message object is owned by the session manager, so the added entry goes to
                 // the user's session message list.
-                IMessage IMsg = (IMessage)ISManager.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The fourth argument is string.Empty, and "5" is passed as the last argument as
                 // the framework expects.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
