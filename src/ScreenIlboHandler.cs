@@ -2913,17 +2913,16 @@ namespace IlboCallouts
             // own rethrow still carries the original error.
             try
             {
-                IMessage objMsg = null;
                 // The session manager is read from the ASP.NET session under the key
                 // "SessionManager". This requires a current HTTP context with session state
                 // enabled.
                 ISessionManager objISessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                objMsg = objISessionManager.GetMessageObject();
+                IMessage objMsg = objISessionManager.GetMessageObject();
                 // The method label, error code and message are passed to the message object. "5"
                 // is passed unchanged as the last argument.
                 objMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception exp)
+            catch (Exception)
             {
                 //Handle any exception to avoid terminating the application
             }
